@@ -28,6 +28,18 @@ namespace myth
 		  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
     
+	/// <summary>
+	/// One drawn card. It names no members: the fields a peer sends are kept in the extension
+	/// object and written back on encode; read one with Extensible.GetValue&lt;T&gt;(card, fieldNumber).
+	/// </summary>
+	[global::System.Serializable, ProtoContract(Name=@"VariableValueProto")]
+	public class VariableValueProto : IExtensible
+	{
+  		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+    
     /// <summary>
     /// An empty list and an absent list encode the same way; a reader cannot tell them apart.
     /// </summary>
