@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using ProtoBuf;
 using Xunit;
-using myth;
 
 namespace myth.Tests
 {
@@ -25,8 +24,9 @@ namespace myth.Tests
 
 		static T RoundTrip<T>(string hex)
 		{
-			T message = Serializer.Deserialize<T>(new MemoryStream(Convert.FromHexString(hex.Replace(" ", ""))));
-			Assert.Equal(hex.Replace(" ", ""), Convert.ToHexString(Encode(message)));
+			string wire = hex.Replace(" ", "");
+			T message = Serializer.Deserialize<T>(new MemoryStream(Convert.FromHexString(wire)));
+			Assert.Equal(wire, Convert.ToHexString(Encode(message)));
 			return message;
 		}
 
