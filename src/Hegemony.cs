@@ -126,9 +126,9 @@ namespace myth
   		/// Optional with default 0. Zero is not written, and a missing field reads back as 0, so
   		/// "no power sent" and "power 0" look the same.
   		/// </summary>
-  		private int _power = (int)0;
+  		private int _power = 0;
 		[ProtoMember(7, IsRequired = false, Name=@"power", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int power
 		{
 			get { return _power; }
@@ -174,17 +174,17 @@ namespace myth
 			get { return _lastHegemonyPayDay; }
 			set { _lastHegemonyPayDay = value; }
 		}
-  		private int _silver = (int)0;
+  		private int _silver = 0;
 		[ProtoMember(2, IsRequired = false, Name=@"silver", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int silver
 		{
 			get { return _silver; }
 			set { _silver = value; }
 		}
-  		private int _gold = (int)0;
+  		private int _gold = 0;
 		[ProtoMember(3, IsRequired = false, Name=@"gold", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int gold
 		{
 			get { return _gold; }
